@@ -29,6 +29,7 @@ namespace MetierSF
     /// </summary>
     public void RetournerTousClients()
     {
+      RemplirTable("SELECT CodeClient, Nom, CodePostal, Adresse FROM Client");
     }
     #endregion
   }
