@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 
 
 namespace ProjetSFUserControl
@@ -48,9 +49,9 @@ namespace ProjetSFUserControl
         /// </summary>
         public void Demarrer()
         {
-            // The start is kept in whole milliseconds. A tick is 100 ns, so dividing by
-            // TicksPerMillisecond (10 000) truncates: 12 345 678 ticks become 1 234 ms.
-            _valeurDeDepart = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
+            // The start is kept in whole milliseconds of the Stopwatch timestamp, which no clock
+            // change moves. Dividing by its ticks per millisecond truncates.
+            _valeurDeDepart = Stopwatch.GetTimestamp() / (Stopwatch.Frequency / 1000);
         }
 
         /// <summary>
@@ -59,9 +60,8 @@ namespace ProjetSFUserControl
         public void Arreter()
         {
             // Elapsed milliseconds since the last Demarrer. Without a prior Demarrer the start is
-            // zero, so the result is the whole current time in milliseconds. DateTime.Now follows
-            // the local clock, so a clock change can skew the result or make it negative.
-            _valeur = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond - _valeurDeDepart;
+            // zero, so the result is the whole timestamp in milliseconds.
+            _valeur = Stopwatch.GetTimestamp() / (Stopwatch.Frequency / 1000) - _valeurDeDepart;
         }
         #endregion
     }

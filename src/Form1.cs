@@ -36,9 +36,9 @@ namespace ProjetSFUserControl
    Height = 750;
    WindowState = FormWindowState.Normal;
 
-   // These strings must match the field names: clientBO1 inside ucClient and _clientBO on this
-   // form. Renaming either field breaks the mapping.
-   _BOTranslationItem1.DestinationBusinessObject = "_ucClient.clientBO1";
+   // These strings are the type name, then the field name: clientBO1 inside ucClient and _clientBO
+   // on this form. Renaming either type or field breaks the mapping.
+   _BOTranslationItem1.DestinationBusinessObject = "ucClient.clientBO1";
    _BOTranslationItem1.SourceBusinessObject = "Form1._clientBO";
    _ucClient.BOTranslations.AddRange(new MicroFour.StrataFrame.UI.Windows.Forms.BusinessObjectTranslationItem[] {_BOTranslationItem1});
    _ucClient.Dock = DockStyle.Fill;

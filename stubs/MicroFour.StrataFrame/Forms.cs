@@ -75,12 +75,17 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
     #region Methodes
     /// <summary>
     /// Au chargement, chaque champ nomme apres le point de DestinationBusinessObject devient le champ
-    /// de TranslationObject nomme apres le point de SourceBusinessObject
+    /// de TranslationObject nomme apres le point de SourceBusinessObject, quand chaque chemin commence
+    /// par le nom du type qui tient le champ
     /// </summary>
     protected override void OnLoad(EventArgs e)
     {
       foreach (BusinessObjectTranslationItem element in BOTranslations)
       {
+        if (!Designe(element.DestinationBusinessObject, this) || !Designe(element.SourceBusinessObject, TranslationObject))
+        {
+          continue;
+        }
         object source = TranslationObject.GetType().GetField(NomChamp(element.SourceBusinessObject), Champs).GetValue(TranslationObject);
         GetType().GetField(NomChamp(element.DestinationBusinessObject), Champs).SetValue(this, source);
       }
@@ -90,6 +95,11 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
     private static string NomChamp(string chemin)
     {
       return chemin.Substring(chemin.IndexOf('.') + 1);
+    }
+
+    private static bool Designe(string chemin, object objet)
+    {
+      return chemin.StartsWith(objet.GetType().Name + ".");
     }
     #endregion
 
