@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using MetierSF;
 using Npgsql;
 using Xunit;
 
@@ -122,7 +121,7 @@ namespace ProjetSFUserControl.Tests
       Executer(menu =>
       {
         Form1 forme = OuvrirEtVerifier<Form1>(menu, "btnLoadUserControl");
-        Assert.Equal(Clients.Select(c => c[0]), ((ClientBO)forme.PrimaryBusinessObject).TableCourante.Rows
+        Assert.Equal(Clients.Select(c => c[0]), forme.PrimaryBusinessObject.TableCourante.Rows
           .Cast<System.Data.DataRow>().Select(r => (string)r["CodeClient"]).OrderBy(c => c));
       });
     }
